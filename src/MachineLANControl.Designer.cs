@@ -236,6 +236,7 @@ namespace BradeVel.Drivers.YAS_MEME
             this.ipControl.Size = ((System.Drawing.Size)(resources.GetObject("ipControl.Size")));
             this.ipControl.TabIndex = ((int)(resources.GetObject("ipControl.TabIndex")));
             this.ipControl.Visible = ((bool)(resources.GetObject("ipControl.Visible")));
+            this.ipControl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txDestIPAddress_KeyPress);
             // 
             // lbSeries
             // 
