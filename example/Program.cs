@@ -3,7 +3,6 @@
 using System;
 using System.Windows.Forms;
 using BradeVel.BaseClasses.EditDriver;
-using BradeVel.Drivers.YAS_MEME;
 
 static class Program
 {
