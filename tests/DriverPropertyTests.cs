@@ -20,14 +20,19 @@ namespace BradeVel.Drivers.YAS_MEME.Tests
         [Fact]
         public void NewGUIGivesThePageOfEachGroupWithItsSettingsAndGroup()
         {
-            Assert.IsType<MachineLANControl>(driver.NewGUI(1, DriverGroupItem.MACHINE_LAN));
-            Assert.IsType<PortLANControl>(driver.NewGUI(1, DriverGroupItem.PORT_LAN));
-            var settings = ((DriverControl)driver.NewGUI(1, DriverGroupItem.MACHINE_LAN)).DriverAPIs;
+            var settings = ((DriverControl)driver.NewGUI(1, DriverGroupItem.PORT_LAN)).DriverAPIs;
             Assert.NotNull(settings);
-            foreach (string group in new[] { DriverGroupItem.BIT_DEVICE, DriverGroupItem.WORD_DEVICE, DriverGroupItem.SYSTEM_DEVICE })
+            var pages = new[] {
+                new { Group = DriverGroupItem.MACHINE_LAN, Type = typeof(MachineLANControl) },
+                new { Group = DriverGroupItem.PORT_LAN, Type = typeof(PortLANControl) },
+                new { Group = DriverGroupItem.BIT_DEVICE, Type = typeof(DeviceControl) },
+                new { Group = DriverGroupItem.WORD_DEVICE, Type = typeof(DeviceControl) },
+                new { Group = DriverGroupItem.SYSTEM_DEVICE, Type = typeof(DeviceControl) } };
+            foreach (var expected in pages)
             {
-                var page = Assert.IsType<DeviceControl>(driver.NewGUI(1, group));
-                Assert.Equal(group, page.Group);
+                var page = (DriverControl)driver.NewGUI(1, expected.Group);
+                Assert.IsType(expected.Type, page);
+                Assert.Equal(expected.Group, page.Group);
                 Assert.Same(settings, page.DriverAPIs);
             }
             Assert.Null(driver.NewGUI(1, "guiunknown"));
