@@ -20,7 +20,7 @@ namespace BradeVel.BaseClasses.EditDriver
         private static readonly string[] s_Names = { "GMW", "GIW", "GOW", "GGW", "GMB", "GIB", "GOB", "GGB", "EGMB", "EGIB", "SB", "SW" };
         private static readonly ushort[] s_Items = { 0, 1, 2, 3, 128, 129, 130, 131, 144, 145, ITEM_SYSTEM, ITEM_SYSTEM };
         // GetDefaultAddress item 0 (system), 1 (bit), 2 (word).
-        private static readonly ushort[] s_DefaultItems = { 0, 128, 0 };
+        private static readonly string[] s_DefaultAddresses = { "GMW0", "GMB0", "GMW0" };
 
         private readonly Hashtable m_Settings = new Hashtable();
 
@@ -91,11 +91,8 @@ namespace BradeVel.BaseClasses.EditDriver
         /// </summary>
         public uint GetDefaultAddress(ushort usModel, byte bDefaultItem, ref byte[] pbDeviceItem)
         {
-            if (bDefaultItem >= s_DefaultItems.Length) return DAE_FAILURE;
-            pbDeviceItem = new byte[OFFSET_DATAITEM + 5];
-            pbDeviceItem[OFFSET_DATAITEM] = (byte)s_DefaultItems[bDefaultItem];
-            pbDeviceItem[OFFSET_DATAITEM + 1] = (byte)(s_DefaultItems[bDefaultItem] >> 8);
-            return DAE_SUCCESS;
+            if (bDefaultItem >= s_DefaultAddresses.Length) return DAE_FAILURE;
+            return StringToDeviceItem(usModel, s_DefaultAddresses[bDefaultItem], ref pbDeviceItem, false);
         }
     }
 }
