@@ -1,7 +1,6 @@
 // Stands in for the HMI screen editor's driver SDK: the base of a device address page, a device
 // type combo, the separator and the address box.
 using System.Collections;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace BradeVel.BaseClasses.EditDriver
