@@ -247,19 +247,18 @@ namespace BradeVel.Drivers.YAS_MEME
             }
             else
             {
-                // The initial 3 is always overwritten by one of the branches below.
-                byte bDefaultItem = 3;
+                byte bDefaultItem;
                 if (this.Group == DriverGroupItem.SYSTEM_DEVICE)
                 {
-                    bDefaultItem = (byte)0;
+                    bDefaultItem = 0;
                 }
                 else if (this.Group == DriverGroupItem.BIT_DEVICE)
                 {
-                    bDefaultItem = (byte)1;
+                    bDefaultItem = 1;
                 }
                 else
                 {
-                    bDefaultItem = (byte)2;
+                    bDefaultItem = 2;
                 }
                 string strAddress = (string)m_api[DriverAPIs.dev_address];
                 byte[] pbDeviceItem = null;
