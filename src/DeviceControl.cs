@@ -204,8 +204,7 @@ namespace BradeVel.Drivers.YAS_MEME
                 return UInt32.MaxValue;
             }
 
-            object model = m_api[DriverAPIs.dev_model];
-            ushort usModel = Convert.ToUInt16(model);
+            ushort usModel = Convert.ToUInt16(m_api[DriverAPIs.dev_model]);
 
             if (bSave == true)
             {
