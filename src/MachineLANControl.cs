@@ -45,7 +45,7 @@ namespace BradeVel.Drivers.YAS_MEME
             SetDestIpAddress(bSave);
             SetDestPortNo(bSave);
             SetDataCode(bSave);
-            return 0;
+            return BaseClasses.EditDriver.DriverAPIs.DAE_SUCCESS;
         }
 
         /// <summary>

@@ -78,7 +78,7 @@ namespace BradeVel.Drivers.YAS_MEME
         public override uint DoDataExchange(bool bSave)
         {
             DDX_Text(bSave, udPortNo, string.Format("[{0}],{1}", "lan", "portno"));
-            return 0;
+            return BradeVel.BaseClasses.EditDriver.DriverAPIs.DAE_SUCCESS;
         }
     }
 }
